@@ -1,4 +1,3 @@
-using Undying;
 using UnityEngine;
 
 namespace Undying
